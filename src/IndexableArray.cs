@@ -19,7 +19,7 @@ namespace brirelio.Next.Collection
         /// <param name="length">生成する配列の長さ。</param>
         public IndexableArray(int length)
         {
-            // Length is fixed here for the object's lifetime; nothing shown resizes _Array. A
+            // Length is fixed here for the object's lifetime; nothing resizes _Array. A
             // negative length throws OverflowException, and 0 gives an empty collection whose
             // enumerators yield nothing.
             _Array = new T[length];
